@@ -1,0 +1,14 @@
+using Newtonsoft.Json;
+
+namespace Sytavan.Edu.Models
+{
+    public class EduUserAnswer
+    {
+        #region Properties
+
+        [JsonProperty("answer")]
+        public string Answer;
+
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+namespace Sytavan.Edu.Models
+{
+    // designed for javascript engine compaitibility for error tracking
+    public class JavaScriptErrorObject
+    {
+        public int line;
+        public int column;
+        public string message;
+
+        public JavaScriptErrorObject(string message, int line, int column)
+        {
+            this.message = message;
+            this.line = line;
+            this.column = column;
+        }
+    }
+}
