@@ -1,0 +1,6 @@
+namespace Sytavan.Edu.Models
+{
+    public enum RobotFirmwareUpdateState
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Sytavan.Edu.Models
+{
+    public enum RobotPowerState
+    {
+        OK,
+        LOW,
+        CRITICAL
+    }
+}
