@@ -4,11 +4,11 @@ using Newtonsoft.Json;
 namespace Sytavan.Edu.Models
 {
     /// <summary>
-    /// The ETH model used by the server and client
+    /// The theme tag model used by the server and client
     /// </summary>
     public class EduThemeTag
     {
-        #region Properties for the json ETH
+        #region Properties for the json theme tag
 
         /// <summary>
         /// Local db ID, not source server ID
@@ -36,7 +36,7 @@ namespace Sytavan.Edu.Models
         public string Title { get; set; }
 
         /// <summary>
-        /// Url for the ETH in the store
+        /// Url for the theme tag in the store
         /// </summary>
         [JsonProperty("url", NullValueHandling = NullValueHandling.Ignore)]
         public string Url { get; set; }
