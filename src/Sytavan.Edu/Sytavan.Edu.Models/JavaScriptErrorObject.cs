@@ -1,6 +1,6 @@
 namespace Sytavan.Edu.Models
 {
-    // designed for javascript engine compaitibility for error tracking
+    // designed for javascript engine compatibility for error tracking
     public class JavaScriptErrorObject
     {
         public int line;

@@ -115,7 +115,7 @@ namespace Sytavan.Edu.Models
             return ProgramRobot.NONE;
         }
 
-        // Version 1 Robot Typess - Do not remove these!!
+        // Version 1 Robot Types - Do not remove these!!
         public static ProgramRobot NONE
         {
             get { return new ProgramRobot(0, Int32.MaxValue, null, null, null, null, "NONE", "", 0, false, false); }
